@@ -1,0 +1,5 @@
+public class GameManager
+{
+	public static bool isSoundMute;
+	public static bool isMusicMute;
+}
